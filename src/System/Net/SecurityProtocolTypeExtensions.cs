@@ -11,12 +11,12 @@ namespace System.Net
     public static class SecurityProtocolTypeExtensions
     {
         /// <summary>
-        /// Equivalent of the SslProtocol.Tls12 Flag.
+        /// Equivalent of the SslProtocols.Tls12 Flag.
         /// </summary>
         /// <seealso cref="System.Security.Authentication.SslProtocolsExtensions"/>
         public const SecurityProtocolType Tls12 = (SecurityProtocolType)SslProtocols.Tls12;
         /// <summary>
-        /// Equivalent of the SslProtocol.Tls11 Flag.
+        /// Equivalent of the SslProtocols.Tls11 Flag.
         /// </summary>
         /// <seealso cref="System.Security.Authentication.SslProtocolsExtensions"/>
         public const SecurityProtocolType Tls11 = (SecurityProtocolType)SslProtocols.Tls11;
